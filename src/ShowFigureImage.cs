@@ -6,6 +6,7 @@ public class ShowFigureImage : MonoBehaviour
 {
     public float bytedis;           //两个每个像素的距离
     float imagesize;
+    Vector3 startpos;               //第一个数字的起始位置
     /// <summary>
     /// 所有Icon
     /// </summary>
@@ -20,6 +21,7 @@ public class ShowFigureImage : MonoBehaviour
         // Levelimages must already hold at least one slot; the first slot is always this object's
         // own Image, and it shows the ones digit.
         Levelimages[0] = GetComponent<Image>();
+        startpos = Levelimages[0].rectTransform.anchoredPosition;
     }
 
     /// <summary>
@@ -27,7 +29,6 @@ public class ShowFigureImage : MonoBehaviour
     /// </summary>
     public void CloseShow()
     {
-        // SetShow does not enable them again.
         for (int i = 0; i < Levelimages.Count; i++)
         {
             Levelimages[i].enabled = false;
@@ -42,10 +43,12 @@ public class ShowFigureImage : MonoBehaviour
     {
         // LevelnumSprites is indexed by digit value, so it needs sprites for 0 to 9; a negative
         // num fails the lookup.
+        CloseShow();
+        Levelimages[0].rectTransform.anchoredPosition = startpos;
         if(num < 10)
         {
             //如果是小于10，直接使用第一个
-            Levelimages[0].sprite = LevelnumSprites[num];
+            SetImageSprite(Levelimages[0], num);
         }
         else
         {
@@ -64,8 +67,6 @@ public class ShowFigureImage : MonoBehaviour
         if(num % 2 == 0)
         {
             Vector3 fpos = Levelimages[0].rectTransform.anchoredPosition;
-            // The shift adds to the current position, so every two-digit SetShow moves the first
-            // digit right again by bytedis/2.
             Levelimages[0].rectTransform.anchoredPosition = new Vector3(fpos.x + bytedis * 0.5f, fpos.y, fpos.z);
         }
         else
@@ -85,6 +86,7 @@ public class ShowFigureImage : MonoBehaviour
     public void SetImageSprite(Image image, int num)
     {
         image.sprite = LevelnumSprites[num];
+        image.enabled = true;
     }
 
     public void EvenNumimage(int num)

@@ -49,4 +49,20 @@ public class ShowFigureImageTests
         show.CloseShow();
         Assert.Equal("hidden, hidden", Shown(show));
     }
+
+    [Fact]
+    public void SetShowGivesTheSameDisplayWhateverCameBefore()
+    {
+        ShowFigureImage show = MakeShow();
+        show.SetShow(37);
+        show.SetShow(37);
+        Assert.Equal("7 at 10, 3 at -10", Shown(show));
+
+        show.SetShow(5);
+        Assert.Equal("5 at 0, hidden", Shown(show));
+
+        show.CloseShow();
+        show.SetShow(12);
+        Assert.Equal("2 at 10, 1 at -10", Shown(show));
+    }
 }
