@@ -60,11 +60,12 @@ public class ShowFigureImage : MonoBehaviour
     /// <summary>
     /// 根据关卡数目获取数字位数
     /// </summary>
-    /// <param name="num">关卡数目</param>
-    public void GetDigit(int num,int shu)
+    /// <param name="digitCount">数字位数</param>
+    /// <param name="levelNum">关卡数目</param>
+    public void GetDigit(int digitCount,int levelNum)
     {
         //如果是偶数
-        if(num % 2 == 0)
+        if(digitCount % 2 == 0)
         {
             Vector3 fpos = Levelimages[0].rectTransform.anchoredPosition;
             Levelimages[0].rectTransform.anchoredPosition = new Vector3(fpos.x + bytedis * 0.5f, fpos.y, fpos.z);
@@ -72,10 +73,10 @@ public class ShowFigureImage : MonoBehaviour
         else
         {
             Vector3 fpos = Levelimages[0].rectTransform.anchoredPosition;
-            Levelimages[0].rectTransform.anchoredPosition = new Vector3(fpos.x - (int)(num * 0.5f) - bytedis, fpos.y, fpos.z);
+            Levelimages[0].rectTransform.anchoredPosition = new Vector3(fpos.x - (int)(digitCount * 0.5f) - bytedis, fpos.y, fpos.z);
             Levelimages[0].rectTransform.anchoredPosition = fpos;
         }
-        EvenNumimage(shu);
+        EvenNumimage(levelNum);
     }
 
     /// <summary>
