@@ -125,12 +125,11 @@ public class ShowFigureImage : MonoBehaviour
     public Image GetImage()
     {
         Debug.Log("创建一个新的UI");
-        Image image = null;
         //应该假设的距离
         Vector3 vector3 = Levelimages[Levelimages.Count-1].rectTransform.anchoredPosition;
         vector3.x = vector3.x + bytedis ;
         // The clone copies the first image's current sprite and settings.
-        image = Instantiate(Levelimages[0].gameObject).GetComponent<Image>();
+        Image image = Instantiate(Levelimages[0].gameObject).GetComponent<Image>();
         image.rectTransform.anchoredPosition = vector3;
         image.transform.parent = Levelimages[Levelimages.Count - 1].transform.parent;
         // Reparenting keeps the world scale, so the local scale is reset to one.
